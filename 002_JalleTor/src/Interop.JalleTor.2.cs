@@ -1,0 +1,118 @@
+#pragma warning disable 1591
+
+namespace JalleTor
+{
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// Member order below sets the COM vtable layout, so reordering or inserting members sends
+    /// calls to the wrong native method. The GUID must match the interface ID in the type library.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.GuidAttribute("07A4DF37-C64A-4F96-BA32-F5D656BCDEC6")]
+    public interface IAnnotationLocation : IWrappedObject
+    {
+        /// <summary>
+        /// Valid and IsSameObjectAs repeat IWrappedObject's members because a ComImport interface
+        /// does not inherit its base's vtable slots. They must stay first and in this order.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1700)]
+        bool Valid
+        {
+            // InternalCall with no body means the runtime forwards each call to the COM object, so
+            // these members cannot hold managed code.
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1700)]
+            get;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1701)]
+        bool IsSameObjectAs([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IWrappedObject other);
+        
+        /// <summary>
+        /// Getter and setter share DispId 6550 as one property, so late-bound callers reach both
+        /// through the same ID.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(6550)]
+        ISize offset
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(6550)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(6550)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(6551)]
+        IAlignment Alignment
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(6551)]
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(6551)]
+            [param: System.Runtime.InteropServices.InAttribute()]
+            [param: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            set;
+        }
+    }
+    
+    /// <summary>
+    /// The same layout rule applies here: declaration order is the vtable order, and the GUID must
+    /// match the native interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.GuidAttribute("9C1B4447-B03F-4C1B-9DB6-360CD618C66D")]
+    public interface IAnnotationSet : IWrappedObject
+    {
+        /// <summary>
+        /// The repeated base members keep DispIds 1700 and 1701, the same as in
+        /// IAnnotationLocation, since both interfaces derive from IWrappedObject.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(1700)]
+        bool Valid
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1700)]
+            get;
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(1701)]
+        bool IsSameObjectAs([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IWrappedObject other);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(6950)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
+        IAnnotationSetIterator CreateIterator();
+        
+        /// <summary>
+        /// Layers cross the boundary as interface pointers, and AddLayer, RemoveLayer and IsMember
+        /// take the same layer type.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(6951)]
+        void AddLayer([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IAnnotationLayer Layer);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(6952)]
+        void RemoveLayer([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IAnnotationLayer Layer);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(6953)]
+        bool IsMember([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IAnnotationLayer Layer);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(6954)]
+        void Clear();
+    }
+}
