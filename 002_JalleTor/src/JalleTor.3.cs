@@ -122,4 +122,167 @@ namespace JalleTor {
     /// </summary>
     [ComVisible(false)]
     public delegate void _IQuavaRoPluginEvents_OnMIDIThreadPlayerBeatChangeEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IMIDIPlayer player, [In()] [System.Runtime.InteropServices.ComAliasNameAttribute("JalleTor.Beat")] int Beat);
+
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_ClickEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_KeyPressEventHandler(ref short KeyAscii);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_ReadyStateChangeEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_MIDIStateChangeEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_LocationChangeEventHandler([In()] uint rtTime, [In()] uint dwPPQ);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnLoadStartedEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnLoadProgressEventHandler([In()] int percentage);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnLoadFinishedEventHandler([In()] LOAD_STATUS status);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnBeforeScoreClearedEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnAfterScoreClearedEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnPlaybackCursorVisibleChangeEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IPlaybackCursor cursor, [In()] bool Visible);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnPlaybackCursorPositionChangeEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IPlaybackCursor cursor, [In()] [MarshalAs(UnmanagedType.Interface)] IPlaybackPosition Position);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnPlayerStartedEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IPlayer player, [In()] [MarshalAs(UnmanagedType.Interface)] IPlaybackPosition Position);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnPlayerStoppedEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IPlayer player, [In()] [MarshalAs(UnmanagedType.Interface)] IPlaybackPosition Position);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnPlayerPositionChangeEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IPlayer player, [In()] [MarshalAs(UnmanagedType.Interface)] IPlaybackPosition Position);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnPlayerBeatChangeEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IPlayer player, [In()] [System.Runtime.InteropServices.ComAliasNameAttribute("JalleTor.Beat")] int Beat);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnMIDIPlayerStateChangeEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IMIDIPlayer player, [In()] MIDIPLAYER_STATE newState);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnMIDIPlayerSpeedChangeEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IMIDIPlayer player, [In()] float Speed);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnMIDIPlayerInstrumentEnableEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IMIDIPlayer player, [In()] [MarshalAs(UnmanagedType.Interface)] IInstrument Instrument, [In()] bool enabled);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnHIDEventEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IHIDEvent @event);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnPrintStartedEventHandler();
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnPrintFinishedEventHandler([In()] PRINT_STATUS status);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnDisplayModeChangedEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IDisplay display, [In()] DISPLAY_MODE newMode);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnVisibleMusicChangedEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IDisplay display);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnScoreScalingChangedEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IDisplay display, [In()] float logicalUnitsPerPixel);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnBeforeScoreChangeEventHandler([In()] SCORECHANGE_TYPE Type);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnScoreChangeFinishedEventHandler([In()] SCORECHANGE_TYPE Type, [In()] SCORECHANGE_STATUS status);
+    
+    [ComVisible(false)]
+    public delegate void _IQuavaRoPluginEvents_OnMIDIThreadPlayerPositionChangeEventHandler([In()] [MarshalAs(UnmanagedType.Interface)] IMIDIPlayer player, [In()] [MarshalAs(UnmanagedType.Interface)] IPlaybackPosition Position);
+    
+    /// <summary>
+    /// .NET event interface over _IQuavaRoPluginEvents, one event per method there. The
+    /// ComEventInterface attribute is how the runtime finds the provider that connects a COM
+    /// object's events to these handlers.
+    /// </summary>
+    [ComVisibleAttribute(false)]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
+    [ComEventInterfaceAttribute(typeof(_IQuavaRoPluginEvents), typeof(_IQuavaRoPluginEvents_EventProvider))]
+    public interface _IQuavaRoPluginEvents_Event {
+        
+        event _IQuavaRoPluginEvents_ClickEventHandler Click;
+        
+        event _IQuavaRoPluginEvents_KeyPressEventHandler KeyPress;
+        
+        event _IQuavaRoPluginEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        
+        event _IQuavaRoPluginEvents_MIDIStateChangeEventHandler MIDIStateChange;
+        
+        event _IQuavaRoPluginEvents_LocationChangeEventHandler LocationChange;
+        
+        event _IQuavaRoPluginEvents_OnLoadStartedEventHandler OnLoadStarted;
+        
+        event _IQuavaRoPluginEvents_OnLoadProgressEventHandler OnLoadProgress;
+        
+        event _IQuavaRoPluginEvents_OnLoadFinishedEventHandler OnLoadFinished;
+        
+        event _IQuavaRoPluginEvents_OnBeforeScoreClearedEventHandler OnBeforeScoreCleared;
+        
+        event _IQuavaRoPluginEvents_OnAfterScoreClearedEventHandler OnAfterScoreCleared;
+        
+        event _IQuavaRoPluginEvents_OnPlaybackCursorVisibleChangeEventHandler OnPlaybackCursorVisibleChange;
+        
+        event _IQuavaRoPluginEvents_OnPlaybackCursorPositionChangeEventHandler OnPlaybackCursorPositionChange;
+        
+        event _IQuavaRoPluginEvents_OnPlayerStartedEventHandler OnPlayerStarted;
+        
+        event _IQuavaRoPluginEvents_OnPlayerStoppedEventHandler OnPlayerStopped;
+        
+        event _IQuavaRoPluginEvents_OnPlayerPositionChangeEventHandler OnPlayerPositionChange;
+        
+        event _IQuavaRoPluginEvents_OnPlayerBeatChangeEventHandler OnPlayerBeatChange;
+        
+        event _IQuavaRoPluginEvents_OnMIDIPlayerStateChangeEventHandler OnMIDIPlayerStateChange;
+        
+        event _IQuavaRoPluginEvents_OnMIDIPlayerSpeedChangeEventHandler OnMIDIPlayerSpeedChange;
+        
+        event _IQuavaRoPluginEvents_OnMIDIPlayerInstrumentEnableEventHandler OnMIDIPlayerInstrumentEnable;
+        
+        event _IQuavaRoPluginEvents_OnHIDEventEventHandler OnHIDEvent;
+        
+        event _IQuavaRoPluginEvents_OnPrintStartedEventHandler OnPrintStarted;
+        
+        event _IQuavaRoPluginEvents_OnPrintFinishedEventHandler OnPrintFinished;
+        
+        event _IQuavaRoPluginEvents_OnDisplayModeChangedEventHandler OnDisplayModeChanged;
+        
+        event _IQuavaRoPluginEvents_OnVisibleMusicChangedEventHandler OnVisibleMusicChanged;
+        
+        event _IQuavaRoPluginEvents_OnScoreScalingChangedEventHandler OnScoreScalingChanged;
+        
+        event _IQuavaRoPluginEvents_OnBeforeScoreChangeEventHandler OnBeforeScoreChange;
+        
+        event _IQuavaRoPluginEvents_OnScoreChangeFinishedEventHandler OnScoreChangeFinished;
+        
+        event _IQuavaRoPluginEvents_OnMIDIThreadPlayerPositionChangeEventHandler OnMIDIThreadPlayerPositionChange;
+        
+        event _IQuavaRoPluginEvents_OnMIDIThreadPlayerBeatChangeEventHandler OnMIDIThreadPlayerBeatChange;
+    }
+    
+    /// <summary>
+    /// Coclass interface of the viewer control: its methods and its events. Creating it creates
+    /// QuavaRoPluginClass.
+    /// </summary>
+    [ComImportAttribute()]
+    [GuidAttribute("4BD1DAA9-8ECB-41C3-BEA1-6B246709C9EB")]
+    [CoClassAttribute(typeof(QuavaRoPluginClass))]
+    public interface QuavaRoPlugin : IQuavaRoPlugin, _IQuavaRoPluginEvents_Event {
+    }
 }

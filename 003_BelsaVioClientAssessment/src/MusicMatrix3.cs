@@ -322,6 +322,24 @@ namespace BelsaVio.Client.Assessment
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(118)]
 		public virtual extern void SetAccessKey([In, MarshalAs(UnmanagedType.BStr)] string key);
+
+		/// <summary>
+		/// The engine's events. Adding a handler connects through the provider that
+		/// _IMusicMatrixControlEvents_Event names.
+		/// </summary>
+		public virtual extern event _IMusicMatrixControlEvents_OnDisplayJudgementEventHandler OnDisplayJudgement;
+
+		public virtual extern event _IMusicMatrixControlEvents_OnNewLineEventHandler OnNewLine;
+
+		public virtual extern event _IMusicMatrixControlEvents_OnNextNoteEventHandler OnNextNote;
+
+		public virtual extern event _IMusicMatrixControlEvents_OnChordJudgementEventHandler OnChordJudgement;
+
+		public virtual extern event _IMusicMatrixControlEvents_OnNoiseSampleStartedEventHandler OnNoiseSampleStarted;
+
+		public virtual extern event _IMusicMatrixControlEvents_OnNoiseSampleCompletedEventHandler OnNoiseSampleCompleted;
+
+		public virtual extern event _IMusicMatrixControlEvents_OnJudgementFinalisedEventHandler OnJudgementFinalised;
 	}
 
 	/// <summary>

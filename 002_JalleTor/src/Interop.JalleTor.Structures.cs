@@ -1,0 +1,53 @@
+namespace JalleTor {
+    using System;
+    using System.Runtime.InteropServices;
+    
+    
+    /// <summary>
+    /// The OLE 64-bit signed integer that IStream.RemoteSeek takes as its move distance.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack=8)]
+    public struct _LARGE_INTEGER {
+        
+        public long QuadPart;
+    }
+    
+    /// <summary>
+    /// The OLE 64-bit unsigned integer that IStream uses for sizes, offsets and positions.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack=8)]
+    public struct _ULARGE_INTEGER {
+        
+        public ulong QuadPart;
+    }
+    
+    /// <summary>
+    /// The OLE STATSTG structure that IStream.Stat fills in. Field order is the native layout.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack=8)]
+    public struct tagSTATSTG {
+        
+        [MarshalAs(UnmanagedType.LPWStr)]
+        public string pwcsName;
+        
+        public uint type;
+        
+        public _ULARGE_INTEGER cbSize;
+        
+        public _FILETIME mtime;
+        
+        public _FILETIME ctime;
+        
+        public _FILETIME atime;
+        
+        public uint grfMode;
+        
+        public uint grfLocksSupported;
+        
+        public Guid clsid;
+        
+        public uint grfStateBits;
+        
+        public uint reserved;
+    }
+}
