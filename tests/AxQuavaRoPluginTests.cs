@@ -72,10 +72,11 @@ namespace Tests
             AxHost.InvalidActiveXStateException set = Assert.Throws<AxHost.InvalidActiveXStateException>(() => viewer.src = "score.sco");
             AxHost.InvalidActiveXStateException call = Assert.Throws<AxHost.InvalidActiveXStateException>(() => viewer.set_NumStavesInInstrument(1, 2));
 
-            // Mono's InvalidActiveXStateException.ToString gives the kind of access and the member.
+            // Mono's InvalidActiveXStateException.ToString gives the kind of access (Invoke for a
+            // method) and the member.
             Assert.Equal("PropertyGet:ScoreTitle", get.ToString());
             Assert.Equal("PropertySet:src", set.ToString());
-            Assert.Equal("MethodInvoke:set_NumStavesInInstrument", call.ToString());
+            Assert.Equal("Invoke:set_NumStavesInInstrument", call.ToString());
         }
     }
 }
