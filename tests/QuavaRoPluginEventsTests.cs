@@ -1,4 +1,6 @@
 using System;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using JalleTor;
 using Stubs;
 using Xunit;
@@ -55,6 +57,37 @@ namespace Tests
             ((IDisposable)events).Dispose();
 
             Assert.Empty(control.Sinks);
+        }
+
+        [Theory]
+        [InlineData(typeof(IScorchPluginEvents))]
+        [InlineData(typeof(IScorchPluginEventsEx))]
+        public void AScorchEventsSinkIsCalledByTheDispIdsTheControlFires(Type eventInterface)
+        {
+            ConnectionPointStandIn scorch = new ConnectionPointStandIn(eventInterface);
+            Recorder sink = new Recorder(eventInterface);
+            int cookie;
+            scorch.Advise(sink.GetTransparentProxy(), out cookie);
+
+            scorch.Fire(-600);
+            scorch.Fire(-603, (short)'q');
+            scorch.Fire(1, 3840u, 480u);
+
+            Assert.Equal("Click() KeyPress(113) LocationChange(3840,480) ", sink.Calls);
+        }
+
+        private sealed class Recorder : RealProxy
+        {
+            public string Calls = "";
+
+            public Recorder(Type eventInterface) : base(eventInterface) { }
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                IMethodCallMessage call = (IMethodCallMessage)msg;
+                Calls += call.MethodName + "(" + string.Join(",", call.Args) + ") ";
+                return new ReturnMessage(null, null, 0, call.LogicalCallContext, call);
+            }
         }
     }
 }

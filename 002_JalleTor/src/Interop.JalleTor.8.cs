@@ -201,7 +201,7 @@ namespace JalleTor {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("BF1FB40E-3257-4827-8206-BEBEDF7155E2")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    public interface IScrollViewDefinition : ISplitViewDefinition {
+    public interface IScrollViewDefinition : IViewDefinition {
         
         [System.Runtime.InteropServices.DispIdAttribute(1700)]
         bool Valid {

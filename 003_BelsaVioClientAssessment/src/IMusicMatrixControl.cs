@@ -54,11 +54,11 @@ namespace BelsaVio.Client.Assessment {
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string get_BeatName([In] int measNum, [In] int noteNum);
 		/// <summary>
-		/// cMax is the most samples the caller accepts and pcActual the number written. Data is a
-		/// single short passed by reference, so the marshaller exchanges one value, not an array.
+		/// cMax is the most samples the caller accepts and pcActual the number written. Data is the
+		/// caller's array of at least cMax shorts, which the component fills.
 		/// </summary>
 		[DispId(77)]
-		void GetSoundData([In] int cMax, out int pcActual, out short data);
+		void GetSoundData([In] int cMax, out int pcActual, [Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] short[] data);
 		[DispId(79)]
 		bool TuneA4([In] double tolerance);
 		[DispId(81)]

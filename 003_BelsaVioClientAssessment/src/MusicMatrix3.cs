@@ -209,7 +209,7 @@ namespace BelsaVio.Client.Assessment
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(77)]
-		public virtual extern void GetSoundData([In] int cMax, out int pcActual, out short data);
+		public virtual extern void GetSoundData([In] int cMax, out int pcActual, [Out, MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 0)] short[] data);
 
 		/// <summary>
 		/// Returns a bool from native code, so a false result needs no exception handling. Failures
