@@ -1,0 +1,34 @@
+namespace JalleTor {
+    using System;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// The OLE STATSTG structure that IStream.Stat fills in. Field order is the native layout.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack=8)]
+    public struct tagSTATSTG {
+        
+        [MarshalAs(UnmanagedType.LPWStr)]
+        public string pwcsName;
+        
+        public uint type;
+        
+        public _ULARGE_INTEGER cbSize;
+        
+        public _FILETIME mtime;
+        
+        public _FILETIME ctime;
+        
+        public _FILETIME atime;
+        
+        public uint grfMode;
+        
+        public uint grfLocksSupported;
+        
+        public Guid clsid;
+        
+        public uint grfStateBits;
+        
+        public uint reserved;
+    }
+}
