@@ -9,7 +9,7 @@ namespace JalleTor
     /// declaration order; changing either breaks calls into the component.
     /// </summary>
     [ComImport]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     [Guid("27BA5572-EF01-4346-A097-67527D406757")]
     public interface IAlignment
     {

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace JalleTor
 {
     [ComImport]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     [Guid("4702F3C8-EE26-4F75-B47E-EF98DA626369")]
     public interface IAnnotationContent : IWrappedObject
     {

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace JalleTor
 {
     [ComImport]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     [Guid("64B2DF25-D5EC-4F9D-A426-7EFFA06D158C")]
     public interface IAnnotationFactory : IWrappedObject
     {

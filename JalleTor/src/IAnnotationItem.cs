@@ -10,7 +10,7 @@ namespace JalleTor
     /// </summary>
     [ComImport]
     [Guid("B67B79D5-C2A8-433E-AA04-BE52CEF76BD7")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface IAnnotationItem : IWrappedObject
     {
         [DispId(1700)]

@@ -10,7 +10,7 @@ namespace JalleTor
     /// </summary>
     [ComImport]
     [Guid("A53BC7BA-CE74-4FAA-AAAF-E99082AF6E61")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface IAnnotationLayer : IWrappedObject
     {
         [DispId(1700)]

@@ -10,7 +10,7 @@ namespace JalleTor
     /// </summary>
     [ComImport]
     [Guid("BAFD3CE1-A2EE-44D6-BA5E-D23A57883CBF")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface IAnnotationLayerIterator : IIterator
     {
         [DispId(1700)]

@@ -9,7 +9,7 @@ namespace JalleTor
     /// calls to the wrong native method. The GUID must match the interface ID in the type library.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("07A4DF37-C64A-4F96-BA32-F5D656BCDEC6")]
     public interface IAnnotationLocation : IWrappedObject
     {

@@ -6,7 +6,7 @@ namespace JalleTor
 {
     [ComImport]
     [Guid("232D3C7E-CB43-4010-9C9C-E21A630E1DEA")]
-    [TypeLibType((short)4288)]
+    [TypeLibType(4288)]
     public interface IAnnotationMetricProvider : IWrappedObject
     {
         [DispId(1700)]

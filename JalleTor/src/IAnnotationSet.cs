@@ -9,7 +9,7 @@ namespace JalleTor
     /// match the native interface.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("9C1B4447-B03F-4C1B-9DB6-360CD618C66D")]
     public interface IAnnotationSet : IWrappedObject
     {

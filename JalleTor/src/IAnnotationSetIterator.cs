@@ -11,7 +11,7 @@ namespace JalleTor
     /// a member shifts every later slot, so calls reach the wrong native method. TypeLibType 0x10c0
     /// is Dispatchable, Dual and NonExtensible.
     /// </summary>
-    [ComImport, Guid("1D5A206A-5BF8-4F98-9734-6D28D7FCCE07"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("1D5A206A-5BF8-4F98-9734-6D28D7FCCE07"), TypeLibType(0x10c0)]
     public interface IAnnotationSetIterator : IIterator
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace JalleTor
     /// elsewhere here. No member uses PreserveSig, so any failing HRESULT is thrown as a
     /// COMException instead of being returned.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("457C59FC-4C15-4545-8811-1E9427014ACC")]
+    [ComImport, TypeLibType(0x1040), Guid("457C59FC-4C15-4545-8811-1E9427014ACC")]
     public interface IBar : IWrappedObject
     {
         [DispId(0x6a4)]

@@ -4,7 +4,7 @@ namespace JalleTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("457C59FA-4C15-4545-8811-1E9427014ACC"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("457C59FA-4C15-4545-8811-1E9427014ACC"), TypeLibType(0x1040)]
     public interface IBarObject : IWrappedObject
     {
         [DispId(0x6a4)]

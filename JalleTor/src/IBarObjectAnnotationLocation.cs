@@ -4,7 +4,7 @@ namespace JalleTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("A7A1C8FF-E1CC-4322-B20F-61F261FC3DE5"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("A7A1C8FF-E1CC-4322-B20F-61F261FC3DE5"), TypeLibType(0x10c0)]
     public interface IBarObjectAnnotationLocation : IAnnotationLocation
     {
         [DispId(0x6a4)]

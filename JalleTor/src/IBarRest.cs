@@ -8,7 +8,7 @@ namespace JalleTor
     /// IBarRest repeats all of IBarObject's members with the same DispIds before its own, keeping
     /// the vtable order of the base.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("3754CF0E-F3D3-4FBC-83B8-2215651D6105")]
+    [ComImport, TypeLibType(0x1040), Guid("3754CF0E-F3D3-4FBC-83B8-2215651D6105")]
     public interface IBarRest : IBarObject
     {
         [DispId(0x6a4)]

@@ -4,7 +4,7 @@ namespace JalleTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("6DDE6BF1-57DE-4D78-AEDE-A74FBF091930"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("6DDE6BF1-57DE-4D78-AEDE-A74FBF091930"), TypeLibType(0x10c0)]
     public interface IBitmap : IWrappedObject
     {
         [DispId(0x6a4)]

@@ -4,7 +4,7 @@ namespace JalleTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("AF6B4898-A9D2-4535-B3B8-23EF462E76BC")]
+    [ComImport, TypeLibType(0x10c0), Guid("AF6B4898-A9D2-4535-B3B8-23EF462E76BC")]
     public interface IBitmapAnnotationContent : IAnnotationContent
     {
         [DispId(0x6a4)]

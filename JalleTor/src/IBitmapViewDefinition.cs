@@ -4,7 +4,7 @@ namespace JalleTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("29FC88B4-CAAF-4F28-AE77-07EA2E5F4873")]
+    [ComImport, TypeLibType(0x10c0), Guid("29FC88B4-CAAF-4F28-AE77-07EA2E5F4873")]
     public interface IBitmapViewDefinition : IViewDefinition
     {
         [DispId(0x6a4)]

@@ -4,7 +4,7 @@ namespace JalleTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("D48B2490-1932-440D-BB22-D237F719CA7E"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("D48B2490-1932-440D-BB22-D237F719CA7E"), TypeLibType(0x10c0)]
     public interface IContent : IWrappedObject
     {
         [DispId(0x6a4)]

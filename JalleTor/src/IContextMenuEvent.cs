@@ -4,7 +4,7 @@ namespace JalleTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("C8AB6E35-C608-45C5-8224-3EA2080DFA8A"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("C8AB6E35-C608-45C5-8224-3EA2080DFA8A"), TypeLibType(0x10c0)]
     public interface IContextMenuEvent : IHIDEvent
     {
         [DispId(0x6a4)]

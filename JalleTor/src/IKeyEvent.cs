@@ -8,7 +8,7 @@ namespace JalleTor
     /// bound through the vtable in declaration order, so inserting, removing or reordering any
     /// member here misroutes every later call.
     /// </summary>
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(4288)]
     [Guid("204EF99F-272E-422A-863F-4CD91BD0B370")]
     [ComImport()]
     public interface IKeyEvent : IHIDEvent

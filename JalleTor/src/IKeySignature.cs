@@ -7,7 +7,7 @@ namespace JalleTor
     /// Flags 4160 are dual and dispatchable, without the non-extensible flag that IKeyEvent
     /// carries.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(4160)]
     [Guid("3754CF09-F3D3-4FBC-83B8-2215651D6105")]
     [ComImport()]
     public interface IKeySignature : IBarObject

@@ -7,7 +7,7 @@ namespace JalleTor
     /// None of these members set PreserveSig, so a failing HRESULT from the plugin surfaces as an
     /// exception rather than a return value.
     /// </summary>
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(4288)]
     [Guid("F94BE064-F7F2-4CD9-9655-6D21F8BB4F7A")]
     [ComImport()]
     public interface IMIDIPlayer : IPlayer

@@ -7,7 +7,7 @@ namespace JalleTor
     /// IWrappedObject is the base, so only Valid and IsSameObjectAs precede this interface's own
     /// slots.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(4160)]
     [Guid("457C5A01-4C15-4545-8811-1E9427014ACC")]
     [ComImport()]
     public interface IMusic : IWrappedObject

@@ -6,7 +6,7 @@ namespace JalleTor
     /// <summary>
     /// Positions combine a bar index with a RhythmicUnit offset within that bar.
     /// </summary>
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(4288)]
     [Guid("9DEFC6E5-884C-487F-8B45-4C4B3A160BA4")]
     [ComImport()]
     public interface IMusicPosition : IWrappedObject

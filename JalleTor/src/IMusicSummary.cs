@@ -3,7 +3,7 @@ namespace JalleTor
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeLibType(((short)(4288)))]
+    [TypeLibType(4288)]
     [Guid("031BA8D2-C790-424B-B9EF-31365377E83F")]
     [ComImport()]
     public interface IMusicSummary : IWrappedObject

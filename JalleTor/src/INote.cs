@@ -6,7 +6,7 @@ namespace JalleTor
     /// <summary>
     /// Flags 4160 match IKeySignature and IMusic, unlike the 4288 of IKeyEvent and IMusicPosition.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(4160)]
     [Guid("3754CF12-F3D3-4FBC-83B8-2215651D6105")]
     [ComImport()]
     public interface INote : IWrappedObject

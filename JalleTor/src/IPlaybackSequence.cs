@@ -9,7 +9,7 @@ namespace JalleTor {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("51265ABA-1A13-4E98-8106-E68BC02071AF")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface IPlaybackSequence : IWrappedObject {
         
         /// <summary>

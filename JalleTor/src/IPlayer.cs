@@ -6,7 +6,7 @@ namespace JalleTor {
     /// for true and 0 for false.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("F94BE066-F7F2-4CD9-9655-6D21F8BB4F7A")]
     public interface IPlayer : IWrappedObject {
         

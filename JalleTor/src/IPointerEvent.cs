@@ -6,7 +6,7 @@ namespace JalleTor {
     /// given on IPlaybackSequence. Pointer-specific members begin at DispId 6120.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("4A6FED61-EF0E-4565-9D6D-CFDA256DE493")]
     public interface IPointerEvent : IHIDEvent {
         

@@ -8,7 +8,7 @@ namespace JalleTor {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("109C1C19-6C59-4941-85B1-1D2D026BE5F8")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface IPrintManager : IWrappedObject {
         
         [System.Runtime.InteropServices.DispIdAttribute(1700)]

@@ -6,7 +6,7 @@ namespace JalleTor {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3EB564BC-553C-4273-81F0-26A6B2D9B4CA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface IPrintProperties : IWrappedObject {
         
         [System.Runtime.InteropServices.DispIdAttribute(1700)]

@@ -8,7 +8,7 @@ namespace JalleTor {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4BD1DAA9-8ECB-41C3-BEA1-6B246709C9EB")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface IQuavaRoPlugin : IScorchPluginEx {
         
         /// <summary>

@@ -4,9 +4,8 @@ using System.Runtime.CompilerServices;
 namespace JalleTor {
     /// <summary>
     /// COM binds this interface by the GUID, so it has to match the one in the native type library.
-    /// 0x1000 in TypeLibType is the dispatchable flag.
     /// </summary>
-    [ComImport, Guid("5CABC269-24E5-4054-9057-834F737D154F"), TypeLibType((short)0x1000)]
+    [ComImport, Guid("5CABC269-24E5-4054-9057-834F737D154F"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IQuavaRoPluginEvents : IScorchPluginEventsEx {
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Click();

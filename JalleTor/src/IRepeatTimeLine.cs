@@ -8,7 +8,7 @@ namespace JalleTor {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3754CF0B-F3D3-4FBC-83B8-2215651D6105")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IRepeatTimeLine : IExtendedBarObject {
         
         [System.Runtime.InteropServices.DispIdAttribute(1700)]

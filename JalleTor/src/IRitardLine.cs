@@ -7,7 +7,7 @@ namespace JalleTor {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3754CEF8-F3D3-4FBC-83B8-2215651D6105")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IRitardLine : IExtendedBarObject {
         
         [System.Runtime.InteropServices.DispIdAttribute(1700)]

@@ -3,7 +3,7 @@ namespace JalleTor {
     /// <summary>
     ///   Interface IScorchPlugin
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("EDD67D2C-24D0-495D-B525-F119B2D94AB9")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IScorchPlugin {

@@ -3,7 +3,7 @@ namespace JalleTor {
     /// <summary>
     ///   Interface IScorchPluginEvents
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("5ECD3260-C353-481F-864A-5808A5C6A8FB")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IScorchPluginEvents {

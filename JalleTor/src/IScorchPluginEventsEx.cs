@@ -4,9 +4,8 @@ using System.Runtime.CompilerServices;
 namespace JalleTor {
     /// <summary>
     /// COM uses this GUID to identify the interface, so it must stay equal to the type library's.
-    /// TypeLibType 0x1000 marks it dispatchable.
     /// </summary>
-    [ComImport, Guid("6E78140C-4FA9-4C00-9989-EE75776BCE4F"), TypeLibType((short)0x1000)]
+    [ComImport, Guid("6E78140C-4FA9-4C00-9989-EE75776BCE4F"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IScorchPluginEventsEx : IScorchPluginEvents {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(-600)]

@@ -3,7 +3,7 @@ namespace JalleTor {
     /// <summary>
     ///   Interface IScorchPluginEx
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("27363686-1A70-4EE0-A953-66DE50682820")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IScorchPluginEx : IScorchPlugin {

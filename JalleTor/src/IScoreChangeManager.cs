@@ -3,7 +3,7 @@ namespace JalleTor {
     /// <summary>
     ///   Interface IScoreChangeManager
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("2C5BC253-2CE8-4F3B-AB63-B284D85CF5EB")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IScoreChangeManager : IWrappedObject {

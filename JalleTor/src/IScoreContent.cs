@@ -3,7 +3,7 @@ namespace JalleTor {
     /// <summary>
     ///   Interface IScoreContent
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("4149335D-E957-413A-BF86-ED0FCA1E9833")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IScoreContent : IContent {

@@ -2,7 +2,7 @@ namespace JalleTor {
     using System.Runtime.InteropServices;
 
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("3B71A18A-4CA3-4FB7-8316-9679A9B2D169")]
     public interface IViewDefinition : JalleTor.IWrappedObject {
         

@@ -2,7 +2,7 @@ namespace JalleTor {
     using System.Runtime.InteropServices;
 
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("33A14275-5C24-4FE9-8688-3C02CC51DEF2")]
     public interface IWebNavigator {
         

@@ -2,7 +2,7 @@ namespace JalleTor {
     using System.Runtime.InteropServices;
 
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("880A4FC8-6A85-4AEC-A123-C32D6B99C73D")]
     public interface IWheelEvent : JalleTor.IHIDEvent {
         

@@ -7,7 +7,7 @@ namespace JalleTor {
     /// these DispIds.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [System.Runtime.InteropServices.GuidAttribute("F94BE062-F7F2-4CD9-9655-6D21F8BB4F7A")]
     public interface IWrappedObject {
         

@@ -2,10 +2,10 @@ namespace JalleTor {
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// 2 is TypeLibTypeFlags.FCanCreate, so the coclass can be instantiated. Its extern members
+    /// FCanCreate lets the coclass be instantiated. Its extern members
     /// have no managed body, and the runtime forwards each call to the COM object.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("50C466A3-DEF5-4EB2-8709-16B058043167")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("JalleTor._IQuavaRoPluginEvents\0\0")]
