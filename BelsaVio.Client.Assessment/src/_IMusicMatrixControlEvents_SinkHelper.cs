@@ -33,38 +33,38 @@ namespace BelsaVio.Client.Assessment
 
 		public _IMusicMatrixControlEvents_OnJudgementFinalisedEventHandler m_OnJudgementFinalisedDelegate;
 
-		public void OnDisplayJudgement(int a, int b, int c, int d)
+		public void OnDisplayJudgement(int measureNum, int noteNum, int repeatNum, int judgement)
 		{
 			if (m_OnDisplayJudgementDelegate != null)
 			{
-				m_OnDisplayJudgementDelegate(a, b, c, d);
+				m_OnDisplayJudgementDelegate(measureNum, noteNum, repeatNum, judgement);
 				return;
 			}
 		}
 
-		public void OnNewLine(short a, short b, short c, short d)
+		public void OnNewLine(short measNum, short imageID, short rowNum, short posY)
 		{
 			if (m_OnNewLineDelegate != null)
 			{
-				m_OnNewLineDelegate(a, b, c, d);
+				m_OnNewLineDelegate(measNum, imageID, rowNum, posY);
 				return;
 			}
 		}
 
-		public void OnNextNote(int a, int b, int c, int d, int e)
+		public void OnNextNote(int measNum, int noteNum, int repeatNum, int posX, int posY)
 		{
 			if (m_OnNextNoteDelegate != null)
 			{
-				m_OnNextNoteDelegate(a, b, c, d, e);
+				m_OnNextNoteDelegate(measNum, noteNum, repeatNum, posX, posY);
 				return;
 			}
 		}
 
-		public void OnChordJudgement(short a, short b, int c, double d)
+		public void OnChordJudgement(short measNum, short chordNum, int judgement, double chordScore)
 		{
 			if (m_OnChordJudgementDelegate != null)
 			{
-				m_OnChordJudgementDelegate(a, b, c, d);
+				m_OnChordJudgementDelegate(measNum, chordNum, judgement, chordScore);
 				return;
 			}
 		}
@@ -78,11 +78,11 @@ namespace BelsaVio.Client.Assessment
 			}
 		}
 
-		public void OnNoiseSampleCompleted(double a, double b, bool c)
+		public void OnNoiseSampleCompleted(double noiseLevelVol, double noiseLevelPeak, bool noiseLevelValid)
 		{
 			if (m_OnNoiseSampleCompletedDelegate != null)
 			{
-				m_OnNoiseSampleCompletedDelegate(a, b, c);
+				m_OnNoiseSampleCompletedDelegate(noiseLevelVol, noiseLevelPeak, noiseLevelValid);
 				return;
 			}
 		}
