@@ -2420,8 +2420,7 @@ namespace AxJalleTor
             {
                 throw new AxHost.InvalidActiveXStateException("get_NumStavesInInstrument", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short r = this.ocx.get_NumStavesInInstrument(instrumentID);
-            return r;
+            return this.ocx.get_NumStavesInInstrument(instrumentID);
         }
 
         /// <summary>
@@ -2476,8 +2475,7 @@ namespace AxJalleTor
             {
                 throw new AxHost.InvalidActiveXStateException("get_HIDEventsEnabled", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool r = this.ocx.get_HIDEventsEnabled(eventType);
-            return r;
+            return this.ocx.get_HIDEventsEnabled(eventType);
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace BelsaVio.Client.Assessment
             // A container that does not offer this connection point fails here, before any sink is
             // created or advised.
             m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
