@@ -28,7 +28,7 @@ namespace BelsaVio.Client.Assessment
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            System.Guid _uuid = new System.Guid(new byte[] {0x5C, 0x3E, 0xBC, 0x60, 0xA7, 0xA1, 0x8B, 0x4A, 0xAD, 0xF0, 0x9B, 0x9D, 0xCC, 0xD3, 0x18, 0x03});
+            System.Guid _uuid = typeof(_IMusicMatrixControlEvents).GUID;
             // A container that does not offer this connection point fails here, before any sink is
             // created or advised.
             m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pConnectionPoint);

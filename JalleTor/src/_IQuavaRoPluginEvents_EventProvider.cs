@@ -32,25 +32,8 @@ namespace JalleTor {
         private void Init() {
             IConnectionPoint tmp;
             Guid g;
-            // These sixteen bytes form the interface ID requested from the container.
-            g = new System.Guid(new byte[] {
-                        0x5a,
-                        0x1c,
-                        0x8c,
-                        0x8e,
-                        0xc6,
-                        0x7c,
-                        0x86,
-                        0x43,
-                        0xa8,
-                        0xda,
-                        0x9d,
-                        0x25,
-                        0xd3,
-                        0x32,
-                        0x6e,
-                        0x28});
-            // The container is asked for the connection point of the interface ID built above; it
+            g = typeof(_IQuavaRoPluginEvents).GUID;
+            // The container is asked for the connection point of the event interface's ID; it
             // is passed by ref because the interop signature requires it. A failure comes back as
             // an exception, so m_ConnectionPoint stays null and the calling add_ method stops
             // before advising anything.
